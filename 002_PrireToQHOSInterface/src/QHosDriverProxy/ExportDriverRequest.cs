@@ -1,0 +1,56 @@
+using System.Xml.Serialization;
+
+namespace PrireTo.QHOS.Interface.QHosDriverProxy
+{
+    using System.ComponentModel;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Xml;
+    using System.Diagnostics.CodeAnalysis;
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [SerializableAttribute()]
+    [DebuggerStepThrough()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.omnitracs.com")]
+    public class ExportDriverRequest : object, INotifyPropertyChanged {
+        
+        private string[] driversField;
+        private RuleSetEnum ruleSetField;
+
+        [XmlArrayAttribute(Order=0)]
+        public string[] Drivers {
+            get {
+                return this.driversField;
+            }
+            set {
+                this.driversField = value;
+                    this.RaisePropertyChanged("Drivers");
+            }
+        }
+
+        [XmlElementAttribute(Order=1)]
+        public RuleSetEnum RuleSet {
+            get {
+                return this.ruleSetField;
+            }
+            set {
+                this.ruleSetField = value;
+                    this.RaisePropertyChanged("RuleSet");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(String propertyName) {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+    }
+}
