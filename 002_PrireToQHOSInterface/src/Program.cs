@@ -70,7 +70,7 @@ namespace PrireTo.QHOS.Interface
 	                logs = downloader.Download(companyCode, selectedDepot, driver, start, finish,
 		                                           commandLine.GetValue("login", ""),
 		                                           commandLine.GetValue("password", ""),
-                                                   commandLine.GetValue<bool>("isshaw", true),
+                                                   commandLine.GetValue("isshaw", true),
                                                    clearRange);
                 }
                 else if (action == "drivers")
@@ -146,7 +146,7 @@ namespace PrireTo.QHOS.Interface
             MailMessage message;
             string emailTo = commandLine.GetValue("emailTo", "");
             // Sender defaults to the first recipient value when /emailFrom is absent.
-            string emailFrom = commandLine.GetValue<string>("emailFrom", emailTo);
+            string emailFrom = commandLine.GetValue("emailFrom", emailTo);
             // No /emailTo means no email at all; the body is only built when recipients exist.
             if (emailTo != "")
             {
@@ -188,7 +188,7 @@ namespace PrireTo.QHOS.Interface
                 message.Body += "\n Debug Messages \n" + DebugMessages;
 
                 string host = commandLine.GetValue("emailHost", "");
-                int port = commandLine.GetValue<int>("emailPort", 25);
+                int port = commandLine.GetValue("emailPort", 25);
                  string login = commandLine.GetValue("emailLogin", "");
                 // Without /emailHost the message is built but never sent and no notice is printed.
                 if (host != "")

@@ -14,7 +14,7 @@ namespace PrireTo.InnerCore.Biz
         /// <summary>
         /// The value order sets the search order in DetermineBasePathByFindingFile.
         /// </summary>
-        public enum Base { ApplicationPath, WindowsPath, CommonAppData, RecentLogs, AbsolutePath };
+        public enum Base { ApplicationPath, WindowsPath, CommonAppData, RecentLogs, AbsolutePath, Rl5 };
 
 
         /// <summary>The extension type of the file.</summary>
@@ -130,6 +130,7 @@ namespace PrireTo.InnerCore.Biz
                     bp = ".";
                     break;
                 case FilePath.Base.WindowsPath:
+                case FilePath.Base.Rl5:
                     bp = Environment.GetEnvironmentVariable("SystemRoot");
                     break;
                 case FilePath.Base.RecentLogs:

@@ -79,6 +79,18 @@ namespace PrireTo.QHOS.Interface.Dao
 
 
         /// <summary>
+        /// Saves with no clear range; null logs, as from a single-driver download without an end
+        /// date, write nothing.
+        /// </summary>
+        public void Save(string companyCode, List<EobrLog> allLogs, string timezone, DateTime now)
+        {
+            if (allLogs != null)
+            {
+                Save(companyCode, allLogs, timezone, now, null, null);
+            }
+        }
+
+        /// <summary>
         /// Empty input writes no file. Every file in one call shares the same now timestamp in its
         /// name.
         /// </summary>
