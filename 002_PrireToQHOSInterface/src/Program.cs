@@ -145,8 +145,8 @@ namespace PrireTo.QHOS.Interface
         {
             MailMessage message;
             string emailTo = commandLine.GetValue("emailTo", "");
-            // Sender defaults to the first recipient value when /emailFrom is absent.
-            string emailFrom = commandLine.GetValue("emailFrom", emailTo);
+            // Sender defaults to the first recipient address when /emailFrom is absent.
+            string emailFrom = commandLine.GetValue("emailFrom", emailTo.Split(';')[0].Trim());
             // No /emailTo means no email at all; the body is only built when recipients exist.
             if (emailTo != "")
             {
