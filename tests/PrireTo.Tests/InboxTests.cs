@@ -6,6 +6,7 @@ using Xunit;
 
 namespace PrireTo.Tests
 {
+    [Collection("Environment")]
     public class InboxTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "inbox-" + Guid.NewGuid().ToString("N"));
