@@ -99,13 +99,17 @@ class Service:
     def depot_drivers(self, depot):
         return {d["id"] for d in self.data["drivers"] if int(d["depot"]) == int(depot)}
 
+    def in_range(self, request, start_field, end_field):
+        """The logs that start between the request's start and, when set, its end."""
+        start = parse_time(request.findtext("{%s}%s" % (NS, start_field)))
+        end = parse_time(request.findtext("{%s}%s" % (NS, end_field)))
+        return [l for l in self.data["logs"] if (start is None or parse_time(l["start"]) >= start)
+                and (end is None or parse_time(l["start"]) <= end)]
+
     def queue(self, drivers, request):
         log_id = int(request.findtext("{%s}LogId" % NS) or 0)
-        start = parse_time(request.findtext("{%s}Start" % NS))
-        end = parse_time(request.findtext("{%s}End" % NS))
-        logs = sorted((l for l in self.data["logs"] if l["driver"] in drivers and l["id"] >= log_id
-                       and (start is None or parse_time(l["start"]) >= start)
-                       and (end is None or parse_time(l["start"]) <= end)), key=lambda l: l["id"])[:PAGE_SIZE]
+        logs = sorted((l for l in self.in_range(request, "Start", "End") if l["driver"] in drivers and l["id"] >= log_id),
+                      key=lambda l: l["id"])[:PAGE_SIZE]
         next_id = logs[-1]["id"] + 1 if logs else log_id
         return ("<Logs>" + "".join(queue_entry(l) for l in logs) + "</Logs>" +
                 element("NextLogId", next_id) + element("RecordsReturned", len(logs)))
@@ -120,11 +124,8 @@ class Service:
 
     def ExportDriverLog(self, request):
         driver = request.findtext("{%s}DriverId" % NS)
-        start = parse_time(request.findtext("{%s}StartTime" % NS))
-        end = parse_time(request.findtext("{%s}EndTime" % NS))
-        logs = sorted((l for l in self.data["logs"] if l["driver"] == driver
-                       and (start is None or parse_time(l["start"]) >= start)
-                       and (end is None or parse_time(l["start"]) <= end)), key=lambda l: l["start"])
+        logs = sorted((l for l in self.in_range(request, "StartTime", "EndTime") if l["driver"] == driver),
+                      key=lambda l: l["start"])
         if not logs:
             raise NoDataFound()
         return "<DriverExport>" + "".join(export_entry(l) for l in logs) + "</DriverExport>"

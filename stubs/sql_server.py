@@ -145,7 +145,7 @@ def split_statements(sql):
 def result_set(cursor, rows):
     """COLMETADATA and ROW tokens for rows of a query."""
     columns = []
-    for i, description in enumerate(cursor.description):
+    for i in range(len(cursor.description)):
         values = [row[i] for row in rows if row[i] is not None]
         if values and all(isinstance(v, int) for v in values):
             columns.append("int")
@@ -222,9 +222,7 @@ class Server:
         reader = Reader(data)
         reader.skip_all_headers()
         length = reader.unpack("H")
-        name = SP_EXECUTESQL if length == 0xFFFF and reader.unpack("H") == SP_EXECUTESQL else None
-        if length != 0xFFFF:
-            name = reader.text(length).strip("[]").lower()
+        name = reader.unpack("H") if length == 0xFFFF else reader.text(length).strip("[]").lower()
         reader.take(2)
         parameters = []
         while reader.pos < len(data):

@@ -64,13 +64,13 @@ namespace PrireTo.Tests
             using (var run = new ProgramRun(TwoDepots))
             {
                 run.Run("/from", "12/01/2026");
-                foreach (var f in Directory.GetFiles(run.Inbox)) File.Delete(f);
+                run.ClearInbox();
 
                 Assert.Contains("End: 12/05/2026 00:00:00 LogId: 0 ", run.Run("/from", "12/01/2026", "/to", "12/05/2026"));
                 Assert.Null(run.Files()["2001"].Root.Element("elog").Element("driver").Attribute("clear_from"));
                 // Log 7 lies after the range.
                 Assert.Single(Points(run.Files()["2001"]));
-                foreach (var f in Directory.GetFiles(run.Inbox)) File.Delete(f);
+                run.ClearInbox();
 
                 run.Run("/from", "12/01/2026", "/to", "12/05/2026", "/clearRange", "true");
                 var driver = run.Files()["1001"].Root.Element("elog").Element("driver");
@@ -91,15 +91,12 @@ namespace PrireTo.Tests
                 Assert.Equal("AR", (string)point.Attribute("state"));
                 Assert.Equal("N", (string)point.Attribute("qhos_edit"));
 
-                var empty = new ProgramRun(TwoDepots);
-                using (empty)
-                {
-                    empty.Run("/driver", "2001", "/from", "12/01/2026");
-                    Assert.Contains("ERROR: Must have a /to date for this feature", empty.Output);
-                    Assert.Contains("DOWNLOAD FAILED!", empty.Output);
-                    Assert.Equal(0, empty.ExitCode);
-                    Assert.Empty(empty.Files());
-                }
+                run.ClearInbox();
+                run.Run("/driver", "2001", "/from", "12/01/2026");
+                Assert.Contains("ERROR: Must have a /to date for this feature", run.Output);
+                Assert.Contains("DOWNLOAD FAILED!", run.Output);
+                Assert.Equal(0, run.ExitCode);
+                Assert.Empty(run.Files());
             }
         }
 

@@ -93,6 +93,11 @@ namespace PrireTo.Tests
             WriteFile(HistoryFile, "<values>\n<value name=\"" + name + "\" type=\"int\">" + value + "</value>\n</values>");
         }
 
+        public void ClearInbox()
+        {
+            foreach (var file in Directory.GetFiles(Inbox)) File.Delete(file);
+        }
+
         /// <summary>The inbox files, keyed by driver id.</summary>
         public Dictionary<string, XDocument> Files()
         {
