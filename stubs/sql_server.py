@@ -142,13 +142,25 @@ def split_statements(sql):
     return [s.strip() for s in statements if s.strip()]
 
 
+class BigInt(int):
+    """A value of a column declared bigint."""
+
+
+# Declared types tell only bigint apart; date and timestamp columns stay text, as SQLite keeps them.
+sqlite3.register_converter("bigint", BigInt)
+for name in ("date", "timestamp"):
+    sqlite3.register_converter(name, bytes.decode)
+
+
 def result_set(cursor, rows):
-    """COLMETADATA and ROW tokens for rows of a query."""
+    """COLMETADATA and ROW tokens for rows of a query. Integers are int, as SQL Server gives an int
+    column or COUNT(*), unless the column is declared bigint or a value passes the 32-bit range."""
     columns = []
     for i in range(len(cursor.description)):
         values = [row[i] for row in rows if row[i] is not None]
         if values and all(isinstance(v, int) for v in values):
-            columns.append("int")
+            wide = any(isinstance(v, BigInt) or not -2**31 <= v < 2**31 for v in values)
+            columns.append("bigint" if wide else "int")
         elif values and all(isinstance(v, (int, float)) for v in values):
             columns.append("float")
         else:
@@ -156,7 +168,7 @@ def result_set(cursor, rows):
     out = bytes([0x81]) + struct.pack("<H", len(columns))
     for kind, description in zip(columns, cursor.description):
         out += struct.pack("<IH", 0, 0x0001)
-        out += {"int": bytes([0x26, 8]), "float": bytes([0x6D, 8]),
+        out += {"int": bytes([0x26, 4]), "bigint": bytes([0x26, 8]), "float": bytes([0x6D, 8]),
                 "text": bytes([0xE7]) + struct.pack("<H", 8000) + COLLATION}[kind]
         out += b_varchar(description[0])
     for row in rows:
@@ -168,14 +180,16 @@ def result_set(cursor, rows):
             elif value is None:
                 out += b"\x00"
             else:
-                out += b"\x08" + (struct.pack("<q", value) if kind == "int" else struct.pack("<d", value))
+                size, code = {"int": (4, "<i"), "bigint": (8, "<q"), "float": (8, "<d")}[kind]
+                out += bytes([size]) + struct.pack(code, value)
     return out
 
 
 class Server:
     def __init__(self, user, password):
         self.user, self.password = user, password
-        self.db = sqlite3.connect(":memory:", check_same_thread=False, isolation_level=None)
+        self.db = sqlite3.connect(":memory:", check_same_thread=False, isolation_level=None,
+                                  detect_types=sqlite3.PARSE_DECLTYPES)
         self.lock = threading.Lock()
         self.procedures = {}
 

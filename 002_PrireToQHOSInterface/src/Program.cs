@@ -75,9 +75,13 @@ namespace PrireTo.QHOS.Interface
                 }
                 else if (action == "drivers")
                 {
-                    downloader.DownloadDrivers(companyCode, selectedDepot,
+                    var drivers = downloader.DownloadDrivers(companyCode, selectedDepot,
 		                                           commandLine.GetValue("login", ""),
 		                                           commandLine.GetValue("password", ""));
+                    foreach (var eobrDriver in drivers)
+                    {
+                        Console.WriteLine("Depot: " + eobrDriver.Depot + " Driver: " + eobrDriver.DriverId);
+                    }
                 }
                 else if (action == "logsbydate")
                 {

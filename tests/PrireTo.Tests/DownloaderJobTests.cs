@@ -16,7 +16,7 @@ namespace PrireTo.Tests
             Log(4, "1002", "2026-12-01T07:00:00", "Unknown"),
             Log(5, "1002", "2026-12-01T09:00:00", "Sleeper", "Correction"),
             Log(6, "2001", "2026-12-02T09:00:00", "OffDutyDriving", location: "Little Rock, AR"),
-            Log(7, "2001", "2026-12-09T09:00:00", "OnDuty"));
+            Log(7, "2001", "2026-12-09T09:00:00", "OnDuty", location: null));
 
         [Fact]
         public void Logs_WritesOneFilePerDriver_AndAdvancesTheSavedId()
@@ -85,11 +85,13 @@ namespace PrireTo.Tests
         {
             using (var run = new ProgramRun(TwoDepots))
             {
-                run.Run("/driver", "2001", "/from", "12/01/2026", "/to", "12/05/2026");
-                var point = Points(run.Files().Single().Value).Single();
-                Assert.Equal("5", (string)point.Attribute("status"));
-                Assert.Equal("AR", (string)point.Attribute("state"));
-                Assert.Equal("N", (string)point.Attribute("qhos_edit"));
+                run.Run("/driver", "2001", "/from", "12/01/2026", "/to", "12/10/2026");
+                var points = Points(run.Files().Single().Value);
+                Assert.Equal("5", (string)points[0].Attribute("status"));
+                Assert.Equal("AR", (string)points[0].Attribute("state"));
+                Assert.Equal("N", (string)points[0].Attribute("qhos_edit"));
+                // Log 7 has no location, so no state.
+                Assert.Null(points[1].Attribute("state"));
 
                 run.ClearInbox();
                 run.Run("/driver", "2001", "/from", "12/01/2026");
@@ -101,7 +103,7 @@ namespace PrireTo.Tests
         }
 
         [Fact]
-        public void Drivers_PagesTwentyAtATime()
+        public void Drivers_PagesTwentyAtATime_AndListsEachDriverOnce()
         {
             var drivers = string.Join(",", Enumerable.Range(1, 25).Select(i => "D" + i.ToString("00") + ":3"));
             using (var run = new ProgramRun(Data(drivers)))
@@ -111,6 +113,9 @@ namespace PrireTo.Tests
                 Assert.Equal(2, pages.Count);
                 Assert.Contains("Starting Driver: 0 ", pages[0]);
                 Assert.Contains("Starting Driver: D20 ", pages[1]);
+                // The second page starts again from D20.
+                Assert.Equal(Enumerable.Range(1, 25).Select(i => "Depot: 3 Driver: D" + i.ToString("00")),
+                             run.Output.Split('\n').Where(l => l.StartsWith("Depot: ")));
                 Assert.Contains("DOWNLOAD SUCCESSFUL!", run.Output);
             }
         }

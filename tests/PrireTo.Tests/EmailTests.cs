@@ -36,10 +36,13 @@ namespace PrireTo.Tests
                     Assert.Contains("We requested all log data on or after: 12/01/2026 00:00:00.", message);
                     Assert.Contains("Requesting: DriverGroup: - All -", message);
 
-                    run.RunRaw(new[] { "/companycode", "ACME", "/login", Login, "/password", "wrong" }.Concat(email).ToArray());
+                    // A driver export without /to fails and saves nothing, yet the email goes.
+                    run.Run(new[] { "/driver", "1001", "/from", "12/01/2026" }.Concat(email).ToArray());
+                    Assert.Equal(0, run.ExitCode);
                     WaitUntil(() => Messages(received).Length == 2);
                     Assert.Contains("Subject: Download may have had a problem...", Messages(received)[1]);
-                    Assert.Contains("Error encountered:", Messages(received)[1]);
+                    Assert.Contains("Must have a /to date for this feature", Messages(received)[1]);
+                    Assert.Contains("0 logs downloaded.", Messages(received)[1]);
 
                     Assert.DoesNotContain("EMAIL", run.Run("/from", "12/01/2026", "/emailTo", "a@x.test"));
                     Thread.Sleep(500);

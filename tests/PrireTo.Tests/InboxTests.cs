@@ -26,7 +26,7 @@ namespace PrireTo.Tests
             dao.Rl5IniFile = Ini("RL5.INI", "[Directories]\nData=/srv/data\nEobLogImportRoot=/srv/import/\n");
             Assert.Equal("/srv/import/ACME\\PrireTo\\", dao.GetPrireToEobrInbox("ACME"));
 
-            dao.Rl5IniFile = Ini("RL5.INI", "[Directories]\nData=/srv/data\n");
+            dao.Rl5IniFile = Ini("RL5.INI", "[Directories]\nData = /srv/data\n");
             Assert.Equal("/srv/data/EobLogImport\\ACME\\PrireTo\\", dao.GetPrireToEobrInbox("ACME"));
 
             dao.SettingsIni = Ini("Settings.ini", "[Settings]\nOnDemand=1\n");

@@ -49,12 +49,12 @@ namespace PrireTo.Tests
                 command.Parameters.Clear();
 
                 command.CommandText = "SELECT COUNT(*) FROM Logs";
-                Assert.Equal(2L, command.ExecuteScalar());
+                Assert.Equal(2, command.ExecuteScalar());
 
                 command.CommandText = "SELECT Id, Driver, Miles FROM Logs ORDER BY Id";
                 var rows = new List<string>();
                 using (var reader = command.ExecuteReader())
-                    while (reader.Read()) rows.Add(reader[0] + "|" + reader[1] + "|" + reader[2]);
+                    while (reader.Read()) rows.Add(reader.GetInt32(0) + "|" + reader[1] + "|" + reader[2]);
                 Assert.Equal(new[] { "1|1001|285.5", "2||285.5" }, rows);
 
                 command.CommandText = "CREATE PROCEDURE IdOf AS SELECT Id FROM Logs WHERE Driver = @driver";

@@ -121,8 +121,8 @@ namespace PrireTo.Tests
                                  int odometer = 0, int distance = 0, string location = "Dallas, TX")
         {
             return "{\"id\": " + id + ", \"driver\": \"" + driver + "\", \"start\": \"" + start + "\", \"duration\": 60, \"activity\": \"" + activity +
-                   "\", \"edit\": \"" + edit + "\", \"odometer\": " + odometer + ", \"distance\": " + distance + ", \"location\": \"" + location +
-                   "\", \"state\": \"TX\", \"timezone\": \"GMT\"}";
+                   "\", \"edit\": \"" + edit + "\", \"odometer\": " + odometer + ", \"distance\": " + distance + ", \"location\": " + (location == null ? "null" : "\"" + location + "\"") +
+                   ", \"state\": \"TX\", \"timezone\": \"GMT\"}";
         }
 
         public static int FreePort()

@@ -170,9 +170,9 @@ namespace PrireTo.InnerCore.Dao
             string item, key;
             int i = line.IndexOf("=");
 
-            // The key and item are not trimmed, so "key = value" stores "KEY " with " value".
-            key = line.Substring(0, i);
-            item = line.Substring(i + 1, line.Length - i - 1);
+            // Both are trimmed, so "key = value" stores "KEY" with "value".
+            key = line.Substring(0, i).Trim();
+            item = line.Substring(i + 1, line.Length - i - 1).Trim();
 
             if (!Sections.ContainsKey(section.ToUpper()))
             { Sections.Add(section.ToUpper(), new Dictionary<string, string>()); }

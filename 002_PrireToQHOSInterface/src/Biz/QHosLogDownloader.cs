@@ -87,14 +87,14 @@ namespace PrireTo.QHOS.Interface.Biz
             if (!string.IsNullOrEmpty(driver))
             {
                 // A single-driver download needs an explicit end date; with the no-date sentinel
-                // no logs are fetched and null is passed on to the save.
+                // no logs are fetched and an empty list is passed on.
                 if (to != QHosLogSvc.NoToDateSentinel)
                     eobrLogs = QHosLogSvc.GetLogsForDriver(driver, from, to);
                 else
                 {
                     if (Error != null)
                         Error("Must have a /to date for this feature");
-                    eobrLogs = null;
+                    eobrLogs = new List<EobrLog>();
                 }
             }
             else if (depot == -1)

@@ -79,15 +79,11 @@ namespace PrireTo.QHOS.Interface.Dao
 
 
         /// <summary>
-        /// Saves with no clear range; null logs, as from a single-driver download without an end
-        /// date, write nothing.
+        /// Saves with no clear range.
         /// </summary>
         public void Save(string companyCode, List<EobrLog> allLogs, string timezone, DateTime now)
         {
-            if (allLogs != null)
-            {
-                Save(companyCode, allLogs, timezone, now, null, null);
-            }
+            Save(companyCode, allLogs, timezone, now, null, null);
         }
 
         /// <summary>

@@ -425,12 +425,12 @@ namespace PrireTo.QHOS.Interface.Dao
 
 
         /// <summary>
-        /// Returns the last two characters, e.g. "Dallas, TX" gives "TX". Fewer than two characters
-        /// gives "". A null location throws.
+        /// Returns the last two characters, e.g. "Dallas, TX" gives "TX". No location or fewer
+        /// than two characters gives "".
         /// </summary>
         public string ParseStateFromLocation(string location) 
         {
-           if (location.Length < 2)
+           if (location == null || location.Length < 2)
            {
               return "";
            }
@@ -440,8 +440,7 @@ namespace PrireTo.QHOS.Interface.Dao
 
         /// <summary>
         /// Pages drivers 20 at a time, each page starting from the last driver id of the previous
-        /// page. The driver at that boundary may come back twice, and nothing removes the
-        /// duplicate.
+        /// page. The driver at that boundary may come back twice; it is kept once.
         /// </summary>
         public List<EobrDriver> GetDrivers(int depot)
         {
@@ -487,7 +486,7 @@ namespace PrireTo.QHOS.Interface.Dao
                         continue;
                     }
 
-                    priretoDrivers.AddRange(response.DriverExport);
+                    priretoDrivers.AddRange(response.DriverExport.Where(d => !priretoDrivers.Any(p => p.DriverId == d.DriverId)));
 
                     // If we got 20 records back set up to ask for the next 20
                     if (response.DriverExport.Length == 20)
