@@ -197,15 +197,19 @@ namespace PrireTo.QHOS.Interface
                 // Without /emailHost the message is built but never sent and no notice is printed.
                 if (host != "")
                 {
-                    SmtpClient smtpClient = new SmtpClient(host, port);
-                    // Credentials are only attached when /emailLogin is given; otherwise the SMTP
-                    // server is used anonymously.
-                    if (login != "")
+                    // Both are released after the send, also when it throws.
+                    using (message)
+                    using (SmtpClient smtpClient = new SmtpClient(host, port))
                     {
-                        smtpClient.Credentials = new System.Net.NetworkCredential(login, commandLine.GetValue("emailPassword", ""));
-                    }
+                        // Credentials are only attached when /emailLogin is given; otherwise the SMTP
+                        // server is used anonymously.
+                        if (login != "")
+                        {
+                            smtpClient.Credentials = new System.Net.NetworkCredential(login, commandLine.GetValue("emailPassword", ""));
+                        }
 
-                    smtpClient.Send(message);
+                        smtpClient.Send(message);
+                    }
                     Console.WriteLine("EMAIL SUCCESSFUL!");
                 }
             }

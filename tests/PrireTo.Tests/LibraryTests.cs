@@ -114,6 +114,11 @@ namespace PrireTo.Tests
             Assert.Equal(Path.Combine(cwd, "data/sub") + "/", path.DirectoryPath);
             Assert.Equal("datasource=" + path.FullPath + ";encryption mode=platform default;Password=pw;", path.GetSqlCeConnectionString(true));
             Assert.Equal("datasource=" + path.FullPath + ";password=pw;", path.GetSqlCeConnectionString(false));
+
+            // No base and no relative path: the file's folder is the current one.
+            var bare = new FilePath(FilePath.Base.AbsolutePath, "", "logs.sdf");
+            Assert.Equal("", bare.DirectoryPath);
+            Assert.Equal("logs.sdf", bare.FullPath);
         }
 
         [Fact]
@@ -155,6 +160,12 @@ namespace PrireTo.Tests
             Assert.Equal(new[] { a, b }, files.GetFilesFromWildcard(Path.Combine(Dir, "*.txt")).OrderBy(f => f));
             files.DeleteFile(a);
             Assert.False(File.Exists(a));
+
+            // A pattern alone searches the current folder.
+            string extension = Guid.NewGuid().ToString("N");
+            File.WriteAllText("here." + extension, "");
+            try { Assert.Equal(new[] { Path.Combine(".", "here." + extension) }, files.GetFilesFromWildcard("*." + extension)); }
+            finally { File.Delete("here." + extension); }
         }
     }
 

@@ -60,7 +60,8 @@ namespace PrireTo.Tests
                 command.CommandText = "CREATE PROCEDURE IdOf AS SELECT Id FROM Logs WHERE Driver = @driver";
                 command.ExecuteNonQuery();
                 command.Parameters.AddWithValue("@driver", "1001");
-                Assert.Equal(1, command.RunStoredProcedure("IdOf"));
+                // The procedure's return value (0, as it has no RETURN), not the Id it selects.
+                Assert.Equal(0, command.RunStoredProcedure("IdOf"));
             }
         }
 

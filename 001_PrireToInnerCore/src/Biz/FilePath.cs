@@ -40,9 +40,10 @@ namespace PrireTo.InnerCore.Biz
         string relativePath = "";
         public string RelativePath
         {
-            // Leading and trailing slashes and dots are removed so Path.Combine never treats the
-            // relative part as rooted.
-            get { return relativePath; } set { relativePath = value.Trim().Trim('/', '\\', '.'); }
+            // Leading and trailing slashes are removed so Path.Combine never treats the relative
+            // part as rooted; dots stay, so "..\Data" keeps its parent reference. Under
+            // AbsolutePath (no base) the path is kept whole, so a rooted path stays rooted.
+            get { return relativePath; } set { relativePath = (BasePath == "") ? value.Trim() : value.Trim().Trim('/', '\\'); }
         }
 
         /// <summary>
@@ -80,8 +81,9 @@ namespace PrireTo.InnerCore.Biz
                 string path = (BasePath == "") ? "" : Path.GetFullPath(BasePath);
                 path = Path.Combine(path, RelativePath);
 
-                //Make sure we have a directory seperater at the end of the file.
-                if (path[path.Length - 1] != Path.DirectorySeparatorChar)
+                //Make sure we have a directory seperater at the end of the file. An empty path (no
+                //base, no relative path) stays empty: the current folder, as in FullPath.
+                if (path != "" && path[path.Length - 1] != Path.DirectorySeparatorChar)
                 { path += Path.DirectorySeparatorChar; }
 
                 return path;

@@ -187,13 +187,13 @@ namespace PrireTo.InnerCore.Dao
             {
                 Command.CommandType = CommandType.StoredProcedure;
                 Command.CommandText = spName;
-                // The return parameter is added on each call, so reusing the instance adds a
-                // duplicate name.
-                Command.Parameters.Add("RETURN_VALUE", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
+                // The return parameter is added once, so reusing the instance keeps one.
+                if (!Command.Parameters.Contains("RETURN_VALUE"))
+                    Command.Parameters.Add("RETURN_VALUE", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
 
-                object result = Command.ExecuteScalar();
-                // ExecuteScalar gives the first column of the first row, not the return value;
-                // null becomes 0.
+                Command.ExecuteNonQuery();
+                // The procedure's return value, not any row it selects; null becomes 0.
+                object result = Command.Parameters["RETURN_VALUE"].Value;
                 if (result != DBNull.Value) { return Convert.ToInt32(result); }
             }
             catch (Exception ex)

@@ -199,17 +199,18 @@ namespace PrireTo.InnerCore.Dao
             {
                 Command.CommandType = CommandType.StoredProcedure;
                 Command.CommandText = spName;
-                // The return value parameter is added on each call, so calling twice on one
-                // instance duplicates it.
-                Command.Parameters.Add("RETURN_VALUE", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
+                // OleDb binds by position, so the parameters of an earlier call are cleared first
+                // and the return value parameter comes first.
+                Command.Parameters.Clear();
+                Command.Parameters.Add("RETURN_VALUE", OleDbType.Integer).Direction = ParameterDirection.ReturnValue;
 
                 //Add the parameters
                 foreach (string key in param.Keys)
                 { Command.Parameters.AddWithValue(key, param[key]); }
 
-                result = Command.ExecuteScalar();
-                // A null result from no rows is not DBNull and makes Convert return 0; a
-                // non-numeric value throws and is routed to ThrowException.
+                Command.ExecuteNonQuery();
+                // The procedure's return value, not any row it selects; null becomes 0.
+                result = Command.Parameters["RETURN_VALUE"].Value;
                 if (result != DBNull.Value) { return Convert.ToInt32(result); }
             }
             catch (Exception ex)

@@ -72,9 +72,10 @@ namespace PrireTo.QHOS.Interface.Biz
                                       string login, string password, bool isAlderex, bool clearRange)
         {
 
-            // Handlers are added on every call and never removed, so calling download methods more
-            // than once on the same instance repeats each Progress and Error message once per call
-            // made so far.
+            // Each download method removes the handlers before adding them, so calling them more
+            // than once on the same instance still delivers each message once.
+            QHosLogSvc.Error -= new ErrorHandler(QHosLogSvc_Error);
+            QHosLogSvc.Progress -= new ProgressHandler(QHosLogSvc_Progress);
             QHosLogSvc.Error += new ErrorHandler(QHosLogSvc_Error);
             QHosLogSvc.Progress += new ProgressHandler(QHosLogSvc_Progress);
         
@@ -119,6 +120,8 @@ namespace PrireTo.QHOS.Interface.Biz
         public List<EobrDriver> DownloadDrivers(string companyCode, int depot, string login, string password)
         {
 
+            QHosLogSvc.Error -= new ErrorHandler(QHosLogSvc_Error);
+            QHosLogSvc.Progress -= new ProgressHandler(QHosLogSvc_Progress);
             QHosLogSvc.Error += new ErrorHandler(QHosLogSvc_Error);
             QHosLogSvc.Progress += new ProgressHandler(QHosLogSvc_Progress);
 
@@ -150,6 +153,8 @@ namespace PrireTo.QHOS.Interface.Biz
                                       string login, string password)
         {
 
+            QHosLogSvc.Error -= new ErrorHandler(QHosLogSvc_Error);
+            QHosLogSvc.Progress -= new ProgressHandler(QHosLogSvc_Progress);
             QHosLogSvc.Error += new ErrorHandler(QHosLogSvc_Error);
             QHosLogSvc.Progress += new ProgressHandler(QHosLogSvc_Progress);
 

@@ -47,9 +47,9 @@ namespace PrireTo.QHOS.Interface.Dao
         {
             Response = reply.ToString();
             // The counter is advanced only here, so RequestN.txt and ResponseN.txt share N for one
-            // round trip; it also assumes BeforeSendRequest already created the folder for this
-            // hour.
-            StreamWriter writer = File.CreateText(GetTimestampedLogPath() + "\\" 
+            // round trip; the reply goes to the folder BeforeSendRequest created and handed on,
+            // even when the hour has changed since.
+            StreamWriter writer = File.CreateText((string)correlationState + "\\" 
                 + "Response" + (RequestNumber++) + ".txt");
 
             writer.Write(Response);
@@ -60,20 +60,23 @@ namespace PrireTo.QHOS.Interface.Dao
         public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
         {
             Request = request.ToString();
-            // Creates the hourly folder before the first write into it.
-            if (!Directory.Exists(GetTimestampedLogPath()))
+            // Creates the hourly folder before the first write into it; the folder is read once,
+            // so an hour changing meanwhile can't name one that was never created.
+            string folder = GetTimestampedLogPath();
+            if (!Directory.Exists(folder))
             {
-                Directory.CreateDirectory(GetTimestampedLogPath());
+                Directory.CreateDirectory(folder);
             }
 
-            StreamWriter writer = File.CreateText(GetTimestampedLogPath() + "\\"
+            StreamWriter writer = File.CreateText(folder + "\\"
                 + "Request" + RequestNumber + ".txt");
 
             writer.Write(Request);
             writer.Flush();
             writer.Close();
 
-            return null;
+            // Handed to AfterReceiveReply as its correlationState.
+            return folder;
         }
     }
 }

@@ -18,6 +18,7 @@ namespace PrireTo.QHOS.Interface.Dao
                 regKey = Registry.LocalMachine.CreateSubKey(AppKey + category);
             }
             regKey.SetValue(item, value);
+            regKey.Close();
         }
 
         /// <summary>
@@ -33,6 +34,7 @@ namespace PrireTo.QHOS.Interface.Dao
                 if (regKey != null)
                 {
                     result = Convert.ToInt32(regKey.GetValue(item));
+                    regKey.Close();
                 }
             } catch (Exception e)
             {
