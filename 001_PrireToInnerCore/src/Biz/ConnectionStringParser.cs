@@ -54,8 +54,7 @@ namespace PrireTo.InnerCore.Biz
         {
             char[] commonTrimmingChars = { '"' }; //used to remove " at the end of data sources etc.
             string key = string.Empty, value = string.Empty;
-            // True while key characters are still being read, before the '=' is seen.
-            bool keyFound = true;
+            bool readingKey = true;
             Dictionary<string, string> connectionStrings = new Dictionary<string, string>();
 
             //Remove the any ; at the end of the connectionString. 
@@ -64,12 +63,12 @@ namespace PrireTo.InnerCore.Biz
             for (int i = 0; i < connectionString.Length; i++)
             {
                 char c = connectionString[i];
-                if (keyFound)
+                if (readingKey)
                 {
                     //We need to find the equals sign that separates
                     //the keys from the values.
                     if (c == '=')
-                    { keyFound = false; }
+                    { readingKey = false; }
                     else
                     {
                         //Ignore any ; that have gotten themselves at the beginning of the key.
@@ -101,7 +100,7 @@ namespace PrireTo.InnerCore.Biz
                     connectionStrings.Add(key.Trim().Trim(commonTrimmingChars), value.Trim().Trim(commonTrimmingChars));
                     key = string.Empty;
                     value = string.Empty;
-                    keyFound = true;
+                    readingKey = true;
                     continue;
                 }
                 else if (c == '=')

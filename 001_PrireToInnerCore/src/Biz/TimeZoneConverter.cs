@@ -78,13 +78,13 @@ namespace PrireTo.InnerCore.Biz
         /// <summary>Turns the given text into a timezone name</summary>
         public static TimeZoneName GetTimeZoneName(string timeZone)
         {
-            TimeZoneName timeZonePartner;
+            TimeZoneName timeZoneName;
             try
             //If its Eastern, Pacific, etc
             {
                 // Enum names are tried first, ignoring case, so "pacific" and "PACIFIC" both
                 // match.
-                timeZonePartner = (TimeZoneName)Enum.Parse(typeof(TimeZoneName), timeZone, true);
+                timeZoneName = (TimeZoneName)Enum.Parse(typeof(TimeZoneName), timeZone, true);
             }
             catch
             //If its EST, PST, etc.
@@ -94,29 +94,29 @@ namespace PrireTo.InnerCore.Biz
                 switch (timeZone.ToUpper())
                 {
                     case "EST":
-                        timeZonePartner = TimeZoneName.Eastern;
+                        timeZoneName = TimeZoneName.Eastern;
                         break;
                     case "CST":
-                        timeZonePartner = TimeZoneName.Central;
+                        timeZoneName = TimeZoneName.Central;
                         break;
                     case "AST":
-                        timeZonePartner = TimeZoneName.Atlantic;
+                        timeZoneName = TimeZoneName.Atlantic;
                         break;
                     case "MST":
-                        timeZonePartner = TimeZoneName.Mountain;
+                        timeZoneName = TimeZoneName.Mountain;
                         break;
                     case "PST":
-                        timeZonePartner = TimeZoneName.Pacific;
+                        timeZoneName = TimeZoneName.Pacific;
                         break;
                     case "AKST":
-                        timeZonePartner = TimeZoneName.Alaska;
+                        timeZoneName = TimeZoneName.Alaska;
                     break;
                     default:
-                        timeZonePartner = TimeZoneName.Eastern;
+                        timeZoneName = TimeZoneName.Eastern;
                         break;
                 }
             }
-            return timeZonePartner;
+            return timeZoneName;
         }
 
 
@@ -136,7 +136,7 @@ namespace PrireTo.InnerCore.Biz
             else //Midnight, and we are in an offset
             { offset = now.ToUniversalTime().Hour - now.Hour + 24; }
 
-            TimeZoneName timeZonePartner = TimeZoneName.Eastern;
+            TimeZoneName timeZoneName = TimeZoneName.Eastern;
             // Adding one during daylight saving brings the offset back to the standard value used
             // by the switch.
             if (now.IsDaylightSavingTime()) { offset++; }
@@ -145,33 +145,33 @@ namespace PrireTo.InnerCore.Biz
             switch (offset)
             {
                 case 4:
-                    timeZonePartner = TimeZoneName.Atlantic;
+                    timeZoneName = TimeZoneName.Atlantic;
                     break;
                 case 5:
-                    timeZonePartner = TimeZoneName.Eastern;
+                    timeZoneName = TimeZoneName.Eastern;
                     break;
                 case 6:
-                    timeZonePartner = TimeZoneName.Central;
+                    timeZoneName = TimeZoneName.Central;
                     break;
                 case 7:
-                    timeZonePartner = TimeZoneName.Mountain;
+                    timeZoneName = TimeZoneName.Mountain;
                     break;
                 case 8:
-                    timeZonePartner = TimeZoneName.Pacific;
+                    timeZoneName = TimeZoneName.Pacific;
                     break;
                 case 9:
-                    timeZonePartner = TimeZoneName.Alaska;
+                    timeZoneName = TimeZoneName.Alaska;
                     break;
 
             }
 
             //Are we in a part of Mountain time that doesn't observe Daylight Savings?
-            if (timeZonePartner == TimeZoneName.Mountain && !TimeZone.CurrentTimeZone.IsDaylightSavingTime(now) && IsDaylightSavings(now))
+            if (timeZoneName == TimeZoneName.Mountain && !TimeZone.CurrentTimeZone.IsDaylightSavingTime(now) && IsDaylightSavings(now))
             {
-                timeZonePartner = TimeZoneName.Arizona;
+                timeZoneName = TimeZoneName.Arizona;
             }
 
-            return timeZonePartner;
+            return timeZoneName;
         }
 
         /// <summary>Gets the GMT offset for the time zone</summary>
@@ -225,14 +225,10 @@ namespace PrireTo.InnerCore.Biz
             int year = date.Year;
             // The loop starts at March 8 and moves forward to the first Sunday, which is the
             // second Sunday of March, at 02:00.
-            int day = 8;
-
-            DateTime start = new DateTime(year, 3, day, 2, 0, 0);
+            DateTime start = new DateTime(year, 3, 8, 2, 0, 0);
             while (start.DayOfWeek != DayOfWeek.Sunday) { start = start.AddDays(1); }
             // November 1 forward to the first Sunday, at 02:00, marks the end.
-            day = 1;
-
-            DateTime end = new DateTime(year, 11, day, 2, 0, 0, 0);
+            DateTime end = new DateTime(year, 11, 1, 2, 0, 0, 0);
             while (end.DayOfWeek != DayOfWeek.Sunday) { end = end.AddDays(1); }
 
             // Both bounds are exclusive, so exactly 02:00 on either changeover day counts as
