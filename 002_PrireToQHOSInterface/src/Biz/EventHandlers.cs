@@ -1,7 +1,3 @@
-using System.ServiceModel;
-using PrireTo.QHOS.Interface.QHosDriverProxy;
-using PrireTo.QHOS.Interface.Dao;
-
 namespace PrireTo.QHOS.Interface.Biz
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using PrireTo.QHOS.Interface.Dao;
 using PrireTo.QHOS.Interface.QHosDriverProxy;
-using System.ServiceModel.Description;
 
 namespace PrireTo.QHOS.Interface.Biz
 {
@@ -36,21 +35,20 @@ namespace PrireTo.QHOS.Interface.Biz
             var client = new DriverSoapClient();
             if (debugMode)
             {
-                var behavior = new PrireTo.QHOS.Interface.Dao.IndecentBehavior();
+                var behavior = new IndecentBehavior();
                 behavior.CompanyCode = companyCode;
                 client.Endpoint.Behaviors.Add(behavior);
             }
 
-            var q = new QHosLogDownloader();
-            var p = new PropertyDao();
-            q.QHosLogSvc = new QHosLogSvc()
+            var downloader = new QHosLogDownloader();
+            downloader.QHosLogSvc = new QHosLogSvc()
             {
                 DriverSoapClient = client,
-                PropertyDao = p
+                PropertyDao = new PropertyDao()
             };
-            q.PrireToEobrDao = new PrireToEobrDao();
+            downloader.PrireToEobrDao = new PrireToEobrDao();
             
-            return q;
+            return downloader;
         }
 
         public event ProgressHandler Progress;

@@ -36,7 +36,7 @@ namespace PrireTo.QHOS.Interface.Dao
                     result = Convert.ToInt32(regKey.GetValue(item));
                     regKey.Close();
                 }
-            } catch (Exception e)
+            } catch (Exception)
             {
                 result = defaultValue;
             }

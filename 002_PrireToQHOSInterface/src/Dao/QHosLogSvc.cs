@@ -64,7 +64,7 @@ namespace PrireTo.QHOS.Interface.Dao
             PropertyDao.MigrateSettingsToLoginPlusCompanyCode(login, companyCode, -1);
 
             // Ensure a valid SSL Certificate using a custom callback.
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(CustomXertificateValidation);
+            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(CustomCertificateValidation);
 
             DriverSoapClient.ClientCredentials.UserName.UserName = login;
             DriverSoapClient.ClientCredentials.UserName.Password = password;
@@ -74,10 +74,9 @@ namespace PrireTo.QHOS.Interface.Dao
         /// <summary>
         /// Accepts a server certificate only when the platform reported no policy errors.
         /// </summary>
-        private static bool CustomXertificateValidation(Object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
+        private static bool CustomCertificateValidation(Object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
-           bool result = error == SslPolicyErrors.None;
-           return result;
+           return error == SslPolicyErrors.None;
         }
 
 
@@ -163,7 +162,7 @@ namespace PrireTo.QHOS.Interface.Dao
             int order = 0;
             foreach (DriverLogQueueDataEx qhosLog in allLogs)
             {
-                // Item 1 - remove all blue flags.
+                // Remove all blue flags.
 #pragma warning disable 612, 618
                 if (qhosLog.Edit != EditType.Original && qhosLog.Activity != DutyStatusEnum.Unknown)
 #pragma warning restore 612, 618
@@ -280,14 +279,13 @@ namespace PrireTo.QHOS.Interface.Dao
             int order = 0;
             foreach (DriverLogQueueDataEx qhosLog in allLogs)
             {
-                // Item 1 - remove all blue flags.
+                // Remove all blue flags.
 #pragma warning disable 612, 618
                 if (qhosLog.Edit != EditType.Original && qhosLog.Activity != DutyStatusEnum.Unknown)
 #pragma warning restore 612, 618
                 {
                     EobrLog log = new EobrLog();
                     log.Order = order++;
-                    // Item 12
                     log.LogId = qhosLog.LogId;
                     log.OriginalLogId = qhosLog.OriginalLogId;
                     log.DriverId = qhosLog.DriverId;
@@ -392,8 +390,7 @@ namespace PrireTo.QHOS.Interface.Dao
                 log.Order = order++;
                 log.DriverId = qhosLog.DriverId;
                 log.Timestamp = qhosLog.StartTime;
-                // Duration is cast to int, so any fractional part is dropped.
-                log.Duration = (int)qhosLog.Duration;
+                log.Duration = qhosLog.Duration;
                 // Activity is already an integer here; 5 is the same personal conveyance code that
                 // QhosDutyStatusEnumToInt gives for OffDutyDriving.
                 log.DutyStatusAsInteger = qhosLog.Activity;
@@ -453,13 +450,12 @@ namespace PrireTo.QHOS.Interface.Dao
 
             // The web service only returns 20 at a time attach to PrireTo one at a time
             List<DriverExportData> priretoDrivers = new List<DriverExportData>();
-            // Despite its name, true means paging is finished.
-            bool weAreNotDone = false;
+            bool weAreDone = false;
 
             try
             {
                 int errorCounter = 0;
-                while (!weAreNotDone)
+                while (!weAreDone)
                 {
                     string message = "Requesting drivers: Starting Driver: " + request.StartDriverId + " Timestamp: " + System.DateTime.Now + "\n";
                     OnProgress(message);
@@ -500,7 +496,7 @@ namespace PrireTo.QHOS.Interface.Dao
                     // If we didn't get the maximum number of driver records back then we're done
                     if (response.DriverExport.Length < 20)
                     {
-                        weAreNotDone = true;
+                        weAreDone = true;
                     }                     
                 }
             }
